@@ -67,7 +67,7 @@ namespace BaltieProject {
             }
             else if (bmi < 35) {
                 Console.WriteLine("Váš BMI je: " + bmi);
-                Console.WriteLine("Máte obezitu prvnísho stupně.");
+                Console.WriteLine("Máte obezitu prvního stupně.");
             }
             else if (bmi < 40) {
                 Console.WriteLine("Váš BMI je: " + bmi);
